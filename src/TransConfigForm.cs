@@ -4,14 +4,11 @@ using NORRATROBentleyInfrastructure.Transfer;
 namespace csAddins
 {
     public partial class TransConfigForm : Form { 
-        /// <summary>
-        /// Set only by the ref constructor; the parameterless constructor leaves it null, so
-        /// pressing OK on a form built that way throws in btnOk_Click.
-        /// </summary>
         public TransConfig transConfig;
         public TransConfigForm()
         {
             InitializeComponent();
+            transConfig = new TransConfig();
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnOk.DialogResult = DialogResult.OK;
         }

@@ -9,6 +9,7 @@ namespace csAddins
         public TransConfigForm1()
         {
             InitializeComponent();
+            transConfig = new TransConfigExport();
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnOk.DialogResult = DialogResult.OK;
         }
