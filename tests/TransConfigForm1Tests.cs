@@ -8,18 +8,26 @@ namespace csAddins.Tests
 {
     public class TransConfigForm1Tests
     {
-        [Fact]
-        public void BoxesShowTheConfigAndOkParsesThemBack()
+        // Opens the form on 45 and 10, checks that the boxes show them, types the given texts and
+        // presses the button.
+        private static TransConfigExport Submit(string beamOrBrace, string combineDis, string button)
         {
             TransConfigExport config = new TransConfigExport { m_BeamOrBrace = 45, m_CombineDis = 10 };
             using (TransConfigForm1 form = new TransConfigForm1(ref config))
             {
                 Assert.Equal("45", Control<TextBox>(form, "txtBeamOrBrace").Text);
                 Assert.Equal("10", Control<TextBox>(form, "txtCombineDis").Text);
-                Control<TextBox>(form, "txtBeamOrBrace").Text = "120";
-                Control<TextBox>(form, "txtCombineDis").Text = "7";
-                Press(form, "btnOk");
+                Control<TextBox>(form, "txtBeamOrBrace").Text = beamOrBrace;
+                Control<TextBox>(form, "txtCombineDis").Text = combineDis;
+                Press(form, button);
             }
+            return config;
+        }
+
+        [Fact]
+        public void BoxesShowTheConfigAndOkParsesThemBack()
+        {
+            TransConfigExport config = Submit("120", "7", "btnOk");
             Assert.Equal(120, config.m_BeamOrBrace);
             Assert.Equal(7, config.m_CombineDis);
         }
@@ -29,13 +37,7 @@ namespace csAddins.Tests
         [InlineData("2147483648")]
         public void OkKeepsTheOldValueOfABoxThatDoesNotParse(string text)
         {
-            TransConfigExport config = new TransConfigExport { m_BeamOrBrace = 45, m_CombineDis = 10 };
-            using (TransConfigForm1 form = new TransConfigForm1(ref config))
-            {
-                Control<TextBox>(form, "txtBeamOrBrace").Text = text;
-                Control<TextBox>(form, "txtCombineDis").Text = text;
-                Press(form, "btnOk");
-            }
+            TransConfigExport config = Submit(text, text, "btnOk");
             Assert.Equal(45, config.m_BeamOrBrace);
             Assert.Equal(10, config.m_CombineDis);
         }
@@ -43,13 +45,7 @@ namespace csAddins.Tests
         [Fact]
         public void CancelWritesNothing()
         {
-            TransConfigExport config = new TransConfigExport { m_BeamOrBrace = 45, m_CombineDis = 10 };
-            using (TransConfigForm1 form = new TransConfigForm1(ref config))
-            {
-                Control<TextBox>(form, "txtBeamOrBrace").Text = "1";
-                Control<TextBox>(form, "txtCombineDis").Text = "2";
-                Press(form, "btnCancel");
-            }
+            TransConfigExport config = Submit("1", "2", "btnCancel");
             Assert.Equal(45, config.m_BeamOrBrace);
             Assert.Equal(10, config.m_CombineDis);
         }
