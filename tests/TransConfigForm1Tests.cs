@@ -8,7 +8,7 @@ namespace csAddins.Tests
 {
     public class TransConfigForm1Tests
     {
-        // Opens the form on 45 and 10, checks that the boxes show them, types the given texts and
+        // Opens the form on 45 and 10, checks that the boxes show them, puts the given texts in and
         // presses the button.
         private static TransConfigExport Submit(string beamOrBrace, string combineDis, string button)
         {
