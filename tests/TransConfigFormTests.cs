@@ -58,7 +58,7 @@ namespace csAddins.Tests
                 }
                 for (int i = 0; i < Flags.GetLength(0); i++)
                 {
-                    Assert.True((bool)Flag(i).GetValue(config) == (i != only), Flags[i, 0] + " after flipping all but " + Flags[only, 0]);
+                    Assert.True((bool)Flag(i).GetValue(config) == (i != only), Flags[i, 0] + " after flipping every box with only " + Flags[only, 0] + " set");
                 }
             }
         }
