@@ -42,12 +42,12 @@ namespace csAddins
         }
 
         /// <summary>
-        /// Only the digits 0-9, which int.TryParse reads, and backspace (code 8) are accepted as typed,
+        /// Only the digits 0-9, which int.TryParse reads, and backspace are accepted as typed,
         /// so negative values cannot be entered.
         /// </summary>
         private void txtBeamOrBrace_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar!= 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
@@ -55,7 +55,7 @@ namespace csAddins
 
         private void txtCombineDis_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
